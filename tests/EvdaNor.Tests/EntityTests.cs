@@ -55,6 +55,13 @@ namespace EvdaNor.Tests
         {
             AssertWhole(StudentInforWithoutPhotoTests.XmlRoundTrip(HighSchoolType()), StudentInforWithoutPhotoTests.XmlRoundTrip(NewAccount()));
             AssertWhole(StudentInforWithoutPhotoTests.FormatterRoundTrip(HighSchoolType()), StudentInforWithoutPhotoTests.FormatterRoundTrip(NewAccount()));
+
+            AuditRecord auditRecord = new AuditRecord();
+            auditRecord.BatchCode = 2;
+            auditRecord.AuditStatus = 3;
+            auditRecord.Desc = "Passed";
+            auditRecord = StudentInforWithoutPhotoTests.FormatterRoundTrip(auditRecord);
+            Assert.Equal(new object[] { 2, 3, "Passed" }, new object[] { auditRecord.BatchCode, auditRecord.AuditStatus, auditRecord.Desc });
         }
     }
 }

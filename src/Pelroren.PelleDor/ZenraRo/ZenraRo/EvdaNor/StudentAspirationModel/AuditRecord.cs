@@ -5,6 +5,7 @@ namespace EvdaNor.StudentAspirationModel
     /// <summary>
     /// 审核记录实体类
     /// </summary>
+    [Serializable]
     public class AuditRecord
     {
         /// <summary>
